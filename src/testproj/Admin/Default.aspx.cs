@@ -12,5 +12,6 @@ public partial class Admin_Default : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        this.DataBind();
     }
 }

@@ -1,8 +1,7 @@
-<meta http-equiv="X-UA-Compatible" content="IE=8" />
 <%@ Page Language="C#" MasterPageFile="SiteMaster.master" AutoEventWireup="true" CodeFile="Default.aspx.cs" Inherits="Admin_Default" Theme="Admin" Title="EmusikMail" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" Runat="Server" >
     <div id="PGLogo" style=" OVERFLOW: hidden; WIDTH: 150px; HEIGHT: 150px; TEXT-ALIGN: center; float:left;">
-        <asp:Image ID="ImgPGLogo" runat="server" AlternateText="<%# this.Profile.SelectedCampaign.Name %> Logo" 
+        <asp:Image ID="ImgPGLogo" runat="server" AlternateText='<%# this.Profile.SelectedCampaign.Name + " Logo" %>' 
             Width="145px" 
             ImageUrl="<%# this.Profile.SelectedCampaign.GetLogoFileName() %>"/>        
     </div>

@@ -1,0 +1,4 @@
+public class BarUser
+{
+    public string FirstName;
+}

@@ -1,0 +1,9 @@
+public class Campaign
+{
+    public string Name;
+
+    public string GetLogoFileName()
+    {
+        return "~/Logos/" + Name + ".png";
+    }
+}
